@@ -1,0 +1,6 @@
+namespace MessagesBoard.IDAL
+{
+    public interface IMessageBoard
+    {
+    }
+}

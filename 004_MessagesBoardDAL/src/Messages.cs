@@ -1,0 +1,8 @@
+using MessagesBoard.IDAL;
+
+namespace MessagesBoard.DAL
+{
+    public class Messages : IMessageBoard
+    {
+    }
+}
