@@ -40,7 +40,7 @@ namespace MessagesBoard.Model
 
             // Parameters shadow the fields, so "this." is required; without it the constructor
             // would assign to itself.
-            this._MessageBody = _MessageBody ?? null;
+            this._MessageBody = _MessageBody;
             this._MessageTime = _MessageTime;
 
         }
