@@ -14,8 +14,7 @@ namespace MessagesBoard.DALFactory
             // assembly "X".
             string ClassNamespace = path + ".Messages";//命名空间
             //在这里用object做过渡，然后强制转换成IDAL接口
-            object objType = Assembly.Load(path).CreateInstance(ClassNamespace);
-            return (IMessageBoard)objType;
+            return (IMessageBoard)Assembly.Load(path).CreateInstance(ClassNamespace);
         }
     }
 }
